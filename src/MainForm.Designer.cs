@@ -266,7 +266,6 @@ namespace TextAnalyser
             this.tabPage1.Controls.Add(this.label30);
             this.tabPage1.Controls.Add(this.separatorTab1);
             this.tabPage1.Controls.Add(this.label41);
-            this.tabPage1.Controls.Add(this.CWTab1);
             this.tabPage1.Controls.Add(this.label13);
             this.tabPage1.Controls.Add(this.label21);
             this.tabPage1.Controls.Add(this.occurencesTextBoxTab1);
@@ -276,7 +275,6 @@ namespace TextAnalyser
             this.tabPage1.Controls.Add(this.label15);
             this.tabPage1.Controls.Add(this.label39);
             this.tabPage1.Controls.Add(this.label40);
-            this.tabPage1.Controls.Add(this.ACTab1);
             this.tabPage1.Controls.Add(this.timeElapsedTextBoxTab1);
             this.tabPage1.Controls.Add(this.saveButtonTab1);
             this.tabPage1.Controls.Add(this.analyseButtonTab1);
@@ -323,13 +321,12 @@ namespace TextAnalyser
             // 
             // CWTab1
             // 
-            this.CWTab1.Location = new System.Drawing.Point(480, 379);
+            this.CWTab1.Location = new System.Drawing.Point(195, 152);
             this.CWTab1.Name = "CWTab1";
             this.CWTab1.Size = new System.Drawing.Size(163, 24);
             this.CWTab1.TabIndex = 128;
             this.CWTab1.Text = "Commentz-Walter Algorithm";
             this.CWTab1.UseVisualStyleBackColor = true;
-            this.CWTab1.Visible = false;
             this.CWTab1.CheckedChanged += new System.EventHandler(this.radioButtonsTab1Changed);
             // 
             // label13
@@ -373,6 +370,8 @@ namespace TextAnalyser
             this.groupBox1.Controls.Add(this.BFATab1);
             this.groupBox1.Controls.Add(this.label14);
             this.groupBox1.Controls.Add(this.BMTab1);
+            this.groupBox1.Controls.Add(this.ACTab1);
+            this.groupBox1.Controls.Add(this.CWTab1);
             this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.groupBox1.Location = new System.Drawing.Point(6, 340);
@@ -539,13 +538,12 @@ namespace TextAnalyser
             // 
             // ACTab1
             // 
-            this.ACTab1.Location = new System.Drawing.Point(492, 340);
+            this.ACTab1.Location = new System.Drawing.Point(195, 122);
             this.ACTab1.Name = "ACTab1";
             this.ACTab1.Size = new System.Drawing.Size(151, 24);
             this.ACTab1.TabIndex = 119;
             this.ACTab1.Text = "Aho-Corasick Algorithm";
             this.ACTab1.UseVisualStyleBackColor = true;
-            this.ACTab1.Visible = false;
             this.ACTab1.CheckedChanged += new System.EventHandler(this.radioButtonsTab1Changed);
             // 
             // timeElapsedTextBoxTab1
@@ -577,7 +575,6 @@ namespace TextAnalyser
             this.tabPage2.Controls.Add(this.label31);
             this.tabPage2.Controls.Add(this.loadText2Tab2);
             this.tabPage2.Controls.Add(this.timeElapsedTextBoxTab2);
-            this.tabPage2.Controls.Add(this.CWTab2);
             this.tabPage2.Controls.Add(this.saveButtonTab2);
             this.tabPage2.Controls.Add(this.analyseButtonTab2);
             this.tabPage2.Controls.Add(this.wordsTextBoxTab2);
@@ -585,7 +582,6 @@ namespace TextAnalyser
             this.tabPage2.Controls.Add(this.label22);
             this.tabPage2.Controls.Add(this.label24);
             this.tabPage2.Controls.Add(this.label26);
-            this.tabPage2.Controls.Add(this.ACTab2);
             this.tabPage2.Controls.Add(this.loadText1Tab2);
             this.tabPage2.Controls.Add(this.label27);
             this.tabPage2.Controls.Add(this.label28);
@@ -612,6 +608,8 @@ namespace TextAnalyser
             this.groupBox2.Controls.Add(this.editDistTab2);
             this.groupBox2.Controls.Add(this.label16);
             this.groupBox2.Controls.Add(this.FATab2);
+            this.groupBox2.Controls.Add(this.ACTab2);
+            this.groupBox2.Controls.Add(this.CWTab2);
             this.groupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.groupBox2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.groupBox2.Location = new System.Drawing.Point(7, 308);
@@ -889,7 +887,7 @@ namespace TextAnalyser
             // 
             // CWTab2
             // 
-            this.CWTab2.Location = new System.Drawing.Point(498, 92);
+            this.CWTab2.Location = new System.Drawing.Point(197, 153);
             this.CWTab2.Name = "CWTab2";
             this.CWTab2.Size = new System.Drawing.Size(163, 24);
             this.CWTab2.TabIndex = 91;
@@ -963,7 +961,7 @@ namespace TextAnalyser
             // 
             // ACTab2
             // 
-            this.ACTab2.Location = new System.Drawing.Point(498, 62);
+            this.ACTab2.Location = new System.Drawing.Point(197, 123);
             this.ACTab2.Name = "ACTab2";
             this.ACTab2.Size = new System.Drawing.Size(151, 24);
             this.ACTab2.TabIndex = 74;

@@ -170,11 +170,10 @@ namespace TextAnalyser
             if (currentWord.Length >= minLength && currentWord.Length <= maxLength && !patterns.Contains(currentWord))
             {
                 patterns.Add(currentWord);
-                currentWord = "";
             }
+            // text1's last word ends with text1, kept or not, so text2's words start afresh.
+            currentWord = "";
 
-            // currentWord carries over from text1's tail. It is only cleared inside the if above,
-            // so a word that failed that check is continued by text2's first chars.
             for (int i=0; i<text2.Length; ++i)
             {
                 if(char.IsLetterOrDigit(text2[i]))
@@ -538,6 +537,32 @@ namespace TextAnalyser
                 occurencesTextBoxTab1.Text = occurences;
                 timeElapsedTextBoxTab1.Text = "Search: " + stopWatch.Elapsed;
             }
+            else if (chosenAlgorithm == Algorithms.AhoCorasick)
+            {
+                AhoCorasick ac = new AhoCorasick(patterns, text1);
+                Stopwatch stopWatch = new Stopwatch();
+                stopWatch.Start();
+                resultsText1 = ac.search();
+                stopWatch.Stop();
+                string results = string.Join(Environment.NewLine, patterns);
+                string occurences = string.Join(Environment.NewLine, resultsText1);
+                patternsTextBoxTab1.Text = results;
+                occurencesTextBoxTab1.Text = occurences;
+                timeElapsedTextBoxTab1.Text = "Search: " + stopWatch.Elapsed;
+            }
+            else if (chosenAlgorithm == Algorithms.CommentzWalter)
+            {
+                CommentzWalter cw = new CommentzWalter(patterns, text1);
+                Stopwatch stopWatch = new Stopwatch();
+                stopWatch.Start();
+                resultsText1 = cw.search();
+                stopWatch.Stop();
+                string results = string.Join(Environment.NewLine, patterns);
+                string occurences = string.Join(Environment.NewLine, resultsText1);
+                patternsTextBoxTab1.Text = results;
+                occurencesTextBoxTab1.Text = occurences;
+                timeElapsedTextBoxTab1.Text = "Search: " + stopWatch.Elapsed;
+            }
             analyseButtonTab1.Text = "Analyse!";
             analyseButtonTab1.Enabled = true;
         }
@@ -667,6 +692,46 @@ namespace TextAnalyser
                 occurences2TextBoxTab2.Text = occurences2;
                 timeElapsedTextBoxTab2.Text = "Search in text1: " + stopWatch.Elapsed + "\r\nSearch in text2: " + stopWatch2.Elapsed;
             }
+            else if (chosenAlgorithm == Algorithms.AhoCorasick)
+            {
+                AhoCorasick ac1 = new AhoCorasick(patterns, text1);
+                AhoCorasick ac2 = new AhoCorasick(patterns, text2);
+                Stopwatch stopWatch = new Stopwatch();
+                stopWatch.Start();
+                resultsText1 = ac1.search();
+                stopWatch.Stop();
+                Stopwatch stopWatch2 = new Stopwatch();
+                stopWatch2.Start();
+                resultsText2 = ac2.search();
+                stopWatch2.Stop();
+                string results = string.Join(Environment.NewLine, patterns);
+                string occurences1 = string.Join(Environment.NewLine, resultsText1);
+                string occurences2 = string.Join(Environment.NewLine, resultsText2);
+                wordsTextBoxTab2.Text = results;
+                occurences1TextBoxTab2.Text = occurences1;
+                occurences2TextBoxTab2.Text = occurences2;
+                timeElapsedTextBoxTab2.Text = "Search in text1: " + stopWatch.Elapsed + "\r\nSearch in text2: " + stopWatch2.Elapsed;
+            }
+            else if (chosenAlgorithm == Algorithms.CommentzWalter)
+            {
+                CommentzWalter cw1 = new CommentzWalter(patterns, text1);
+                CommentzWalter cw2 = new CommentzWalter(patterns, text2);
+                Stopwatch stopWatch = new Stopwatch();
+                stopWatch.Start();
+                resultsText1 = cw1.search();
+                stopWatch.Stop();
+                Stopwatch stopWatch2 = new Stopwatch();
+                stopWatch2.Start();
+                resultsText2 = cw2.search();
+                stopWatch2.Stop();
+                string results = string.Join(Environment.NewLine, patterns);
+                string occurences1 = string.Join(Environment.NewLine, resultsText1);
+                string occurences2 = string.Join(Environment.NewLine, resultsText2);
+                wordsTextBoxTab2.Text = results;
+                occurences1TextBoxTab2.Text = occurences1;
+                occurences2TextBoxTab2.Text = occurences2;
+                timeElapsedTextBoxTab2.Text = "Search in text1: " + stopWatch.Elapsed + "\r\nSearch in text2: " + stopWatch2.Elapsed;
+            }
             analyseButtonTab2.Text = "Analyse!";
             analyseButtonTab2.Enabled = true;
         }
@@ -711,12 +776,15 @@ namespace TextAnalyser
                         int M = patterns[pattern].Length;
                         int N = text.Length;
                         // A pattern longer than the text cannot occur; skipping it also keeps the
-                        // first window text[0..M-1] in range.
-                        if (M > N) continue;
+                        // first window text[0..M-1] in range. An empty pattern counts 0, as in
+                        // the other algorithms.
+                        if (M > N || M < 1) continue;
                         int i, j;
-                        int p = 0;
-                        int t = 0;
-                        int h = 1;
+                        // The hashes are longs: below RKModulo <= int.MaxValue, d * t and
+                        // text[j] * h stay in range.
+                        long p = 0;
+                        long t = 0;
+                        long h = 1;
 
                         // h = d^(M-1) mod RKModulo, the weight of the leftmost char in the window.
                         // With d=256, RKModulo=31 and M=3: 256 mod 31 = 8, then 8*256 mod 31 = 2,
@@ -853,12 +921,12 @@ namespace TextAnalyser
                     int k = 0;
                     for (int i = 0; i < n; ++i)
                     {
-                        // delta only has states 0..m-1; once k reaches a state with no row, the
-                        // remaining text is skipped for this pattern.
+                        // delta has states 0..m; state m is a full match, and its row goes on to
+                        // overlapping matches.
                         if (k < delta.Count)
                         {
                             k = delta[k][text[i]];
-                            if (k == m - 1)
+                            if (k == m)
                             {
                                 if (isText1) ++resultsText1[p];
                                 else ++resultsText2[p];
@@ -869,7 +937,7 @@ namespace TextAnalyser
             }
 
             /// <summary>
-            /// Builds delta[q][a] for states 0..m-1 over every char in the alphabet, using repeated
+            /// Builds delta[q][a] for states 0..m over every char in the alphabet, using repeated
             /// substring and EndsWith tests.
             /// </summary>
             Dictionary<int, Dictionary<char, int>> computeTransFunc(string pattern, string alphabet)
@@ -878,18 +946,19 @@ namespace TextAnalyser
 
                 Dictionary<int, Dictionary<char, int>> delta = new Dictionary<int, Dictionary<char, int>>();
 
-                for (int q = 0; q < m; ++q)
+                for (int q = 0; q <= m; ++q)
                 {
                     delta[q] = new Dictionary<char, int>();
                     foreach (char a in alphabet)
                     {
                         // The candidate k starts at min(m, q+1). The loop below pre-decrements, so
-                        // the first value tested is one less than this.
+                        // the first value tested is one less than this. It stops at the longest
+                        // prefix of the pattern that is a suffix of pattern[0..q) + a.
                         int k = (m + 1 < q + 2) ? m + 1 : q + 2;
                         do
                         {
                             --k;
-                        } while (isSuffix(pattern, a, q, k));
+                        } while (!isSuffix(pattern, a, q, k));
 
                         delta[q].Add(a, k);
                     }
@@ -898,12 +967,12 @@ namespace TextAnalyser
             }
 
             /// <summary>
-            /// Returns false for k &lt;= 0, which stops the do/while in computeTransFunc at 0 at
-            /// the latest.
+            /// Returns true for k == 0, the empty prefix, which stops the do/while in
+            /// computeTransFunc at 0 at the latest.
             /// </summary>
             bool isSuffix (string pattern, char a, int q, int k)
             {
-                if (k == 0) return false;
+                if (k == 0) return true;
                 if (k < 0) return false;
                 // With q == 0 the string read so far is just the char a, so it is compared to the
                 // first k pattern chars.
@@ -988,21 +1057,27 @@ namespace TextAnalyser
         {
             private string text;
             private List<string> patterns;
-            private int[] outputF;
+            private List<int>[] outputF;
             private int[] failure;
             private int[,] goTo;
-            private int maxStates = 0;
-            private int maxChars = 26;
+            private int maxStates = 1;
+            private int maxChars;
+            private Dictionary<char, int> chars = new Dictionary<char, int>();
 
             public AhoCorasick(List<string> nPatterns, string nText)
             {
-                // One state per pattern char is the most the trie can need, since shared prefixes
-                // only reduce the count.
+                // The root plus one state per pattern char is the most the trie can need, since
+                // shared prefixes only reduce the count. Each char of the patterns gets a column.
                 for (int i=0; i<nPatterns.Count; ++i)
+                {
                     maxStates += nPatterns[i].Length;
+                    foreach (char c in nPatterns[i])
+                        if (!chars.ContainsKey(c)) chars.Add(c, chars.Count);
+                }
+                maxChars = chars.Count;
 				patterns = nPatterns;
                 text = nText;
-                outputF = new int[maxStates];
+                outputF = new List<int>[maxStates];
                 failure = new int[maxStates];
                 goTo = new int[maxStates, maxChars];
 
@@ -1012,7 +1087,7 @@ namespace TextAnalyser
             {
                 for (int i = 0; i < outputF.Length; ++i)
                 {
-                    outputF[i] = 0;
+                    outputF[i] = new List<int>();
                 }
 
                 for (int i = 0; i < maxStates; ++i)
@@ -1029,19 +1104,18 @@ namespace TextAnalyser
                 {
                     string word = arr[i];
                     int currentState = 0;
+                    // An empty pattern is counted 0, as in the other algorithms.
+                    if (word.Length == 0) continue;
 
                     for (int j = 0; j < word.Length; ++j)
                     {
-                    	// Maps 'a'..'z' to 0..25; goTo has exactly maxChars = 26 columns, so other
-                    	// chars fall outside it.
-                    	int ch = word[j] - 97;
+                    	int ch = chars[word[j]];
                         if (goTo[currentState, ch] == -1)
                             goTo[currentState, ch] = st++;
                         currentState = goTo[currentState, ch];
                     }
-                    // Bit i marks pattern i ending in this state. An int has 32 bits, so only the
-                    // first 32 patterns can be told apart.
-                    outputF[currentState] |= (1 << i);
+                    // The list of a state holds the index of each pattern ending in it.
+                    outputF[currentState].Add(i);
                 }
 
                 // Root transitions for unused chars loop back to 0. This is what stops the failure
@@ -1085,7 +1159,7 @@ namespace TextAnalyser
 
                             // A state also reports every pattern its failure state reports, since
                             // those patterns are suffixes of this one.
-                            outputF[goTo[state, ch]] |= outputF[fail];
+                            outputF[goTo[state, ch]].AddRange(outputF[fail]);
 
                             queue.Enqueue(goTo[state, ch]);
                         }
@@ -1098,7 +1172,9 @@ namespace TextAnalyser
             private int findNextState(int currentState, char nextInput)
             {
                 int answer = currentState;
-                int ch = nextInput - 97;
+                int ch;
+                // A char that no pattern holds leads back to the root.
+                if (!chars.TryGetValue(nextInput, out ch)) return 0;
 
                 while (goTo[answer, ch] == -1) answer = failure[answer];
 
@@ -1108,7 +1184,7 @@ namespace TextAnalyser
             public int[] search()
             {
                 int[] results = new int[patterns.Count];
-                int k = patterns.Count / patterns[0].Length;
+                int k = patterns.Count;
 
                 buildMatchingMachine(patterns.ToArray(), k);
 
@@ -1117,17 +1193,8 @@ namespace TextAnalyser
                 for (int i = 0; i < text.Length; ++i)
                 {
                     currentState = findNextState(currentState, text[i]);
-                    int j, val;
-                    if (outputF[currentState] == 0)
-                        continue;
-                    for (j = 0; j < k; ++j)
-                    {
-                        val = outputF[currentState] & (1 << j);
-                        if (val != 0)
-                        {
-                            ++results[j];
-                        }
-                    }
+                    foreach (int j in outputF[currentState])
+                        ++results[j];
                 }
                 return results;
             }
@@ -1135,7 +1202,7 @@ namespace TextAnalyser
 
         private class BoyerMoore
         {
-            int d = 256;
+            int d = char.MaxValue + 1;
             public void search(bool isText1 = true)
             {
                 string text = text2;
@@ -1173,7 +1240,7 @@ namespace TextAnalyser
 
             /// <summary>
             /// Table of the last index of each char in the pattern, -1 if absent. It is indexed by
-            /// char value and sized 256, so only chars below 256 fit.
+            /// char value and sized to hold every char.
             /// </summary>
             int[] badCharHeuristic(string pattern)
             {
@@ -1200,10 +1267,91 @@ namespace TextAnalyser
             public int[] search()
             {
                 int[] results = new int[patterns.Count];
-                
+
+                // Trie of the reversed patterns: node v stands for words[v], a suffix of a pattern,
+                // read right to left from the root, node 0, the empty suffix. ends[v] holds the
+                // index of each pattern that is words[v] itself.
+                List<string> words = new List<string> { "" };
+                List<Dictionary<char, int>> next = new List<Dictionary<char, int>> { new Dictionary<char, int>() };
+                List<List<int>> ends = new List<List<int>> { new List<int>() };
+                Dictionary<string, int> nodes = new Dictionary<string, int> { { "", 0 } };
+                int wmin = int.MaxValue;
                 for (int index = 0; index < patterns.Count; ++index)
                 {
+                    string pattern = patterns[index];
+                    // An empty pattern is counted 0, as in the other algorithms.
+                    if (pattern.Length == 0) continue;
+                    wmin = Math.Min(wmin, pattern.Length);
+                    int v = 0;
+                    for (int j = pattern.Length - 1; j >= 0; --j)
+                    {
+                        int child;
+                        if (!next[v].TryGetValue(pattern[j], out child))
+                        {
+                            child = words.Count;
+                            next[v].Add(pattern[j], child);
+                            words.Add(pattern.Substring(j));
+                            next.Add(new Dictionary<char, int>());
+                            ends.Add(new List<int>());
+                            nodes.Add(words[child], child);
+                        }
+                        v = child;
+                    }
+                    ends[v].Add(index);
+                }
+                if (wmin == int.MaxValue) return results;
 
+                // shift1[v] is the least k such that words[v] stands k chars before the end of a
+                // pattern, that is, words[v] is a proper prefix of a longer words[w], k their
+                // difference; shift2[v] the same over the whole patterns only, taken also over
+                // v's ancestors, the suffixes of words[v]. Both are at most wmin. charShift[c] is
+                // the least depth of a node reached by c: c stands charShift[c] - 1 chars before
+                // the end of a pattern, and nowhere nearer.
+                int[] shift1 = Enumerable.Repeat(wmin, words.Count).ToArray();
+                int[] shift2 = Enumerable.Repeat(wmin, words.Count).ToArray();
+                Dictionary<char, int> charShift = new Dictionary<char, int>();
+                for (int w = 1; w < words.Count; ++w)
+                {
+                    int depth;
+                    if (!charShift.TryGetValue(words[w][0], out depth) || words[w].Length < depth)
+                        charShift[words[w][0]] = words[w].Length;
+                    for (int length = 0; length < words[w].Length; ++length)
+                    {
+                        int v;
+                        if (!nodes.TryGetValue(words[w].Substring(0, length), out v)) continue;
+                        shift1[v] = Math.Min(shift1[v], words[w].Length - length);
+                        if (ends[w].Count > 0) shift2[v] = Math.Min(shift2[v], words[w].Length - length);
+                    }
+                }
+                // A parent is made before its children, so it is done first.
+                for (int v = 1; v < words.Count; ++v)
+                    shift2[v] = Math.Min(shift2[v], shift2[nodes[words[v].Substring(1)]]);
+
+                // i is where the window ends in the text. From there the trie is matched right to
+                // left, and each pattern that ends at i is counted on the way.
+                int i = wmin - 1;
+                while (i < text.Length)
+                {
+                    int v = 0;
+                    int matched = 0;
+                    int child;
+                    while (i - matched >= 0 && next[v].TryGetValue(text[i - matched], out child))
+                    {
+                        v = child;
+                        ++matched;
+                        foreach (int index in ends[v])
+                            ++results[index];
+                    }
+                    // The char that failed to match must line up with one of its occurrences in a
+                    // pattern; at the start of the text there is none.
+                    int charBound = 0;
+                    if (i - matched >= 0)
+                    {
+                        int depth;
+                        if (!charShift.TryGetValue(text[i - matched], out depth)) depth = wmin + 1;
+                        charBound = depth - matched - 1;
+                    }
+                    i += Math.Min(Math.Max(shift1[v], charBound), shift2[v]);
                 }
 
                 return results;
