@@ -780,8 +780,8 @@ namespace TextAnalyser
                         // the other algorithms.
                         if (M > N || M < 1) continue;
                         int i, j;
-                        // The hashes are longs: below RKModulo <= int.MaxValue, d * t and
-                        // text[j] * h stay in range.
+                        // The hashes are longs, so that d * t and text[j] * h stay in range for
+                        // any RKModulo up to int.MaxValue.
                         long p = 0;
                         long t = 0;
                         long h = 1;

@@ -147,22 +147,10 @@ namespace TextAnalyser.Tests
         [InlineData("FATab1")]
         [InlineData("ACTab1")]
         [InlineData("CWTab1")]
-        public void SearchCountsSortedPatternsWithTheTime(string algorithm)
+        public void SearchCountsSortedPatternsWithOverlapsAndTheTime(string algorithm)
         {
             Assert.Equal("a 3, at 3, the 2", Analyse1("the cat sat on the mat", "the at a", algorithm));
             Assert.StartsWith("Search: ", Find<TextBox>("timeElapsedTextBoxTab1").Text);
-        }
-
-        [Theory]
-        [InlineData("BFTab1")]
-        [InlineData("RKTab1")]
-        [InlineData("KMPTab1")]
-        [InlineData("BMTab1")]
-        [InlineData("FATab1")]
-        [InlineData("ACTab1")]
-        [InlineData("CWTab1")]
-        public void ExactSearchCountsOverlapsAndSkipsEmptyOrAbsentPatterns(string algorithm)
-        {
             Assert.Equal(" 0, aa 6, aaaa 2, b 3, c 0", Analyse1("aaaa bbb aaaa", "aa,b,aaaa,,c", algorithm, ","));
         }
 
