@@ -259,6 +259,7 @@ namespace TextAnalyser
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(870, 574);
             this.tabControl1.TabIndex = 55;
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.TabControl1SelectedIndexChanged);
             // 
             // tabPage1
             // 

@@ -34,6 +34,13 @@ namespace TextAnalyser
         private static int maxLength;
 
         /// <summary>
+        /// The tab whose values text1, patterns, the results, chosenAlgorithm, editDistance,
+        /// RKModulo and separator hold, and the other tab's values, kept aside until it is shown.
+        /// </summary>
+        private TabPage valuesTab;
+        private object[] asideValues;
+
+        /// <summary>
         /// Basic constructor, init.
         /// </summary>
         public MainForm()
@@ -58,6 +65,26 @@ namespace TextAnalyser
             RKModulo = 31;
             minLength = 0;
             maxLength = 3;
+            // Tab 2 starts with the same defaults.
+            valuesTab = tabPage1;
+            asideValues = new object[] { text1, patterns, resultsText1, resultsText2, chosenAlgorithm, editDistance, RKModulo, separator };
+        }
+
+        void TabControl1SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // tabPage3 has no values, so the fields stay with the tab shown before it.
+            if (tabControl1.SelectedTab == tabPage3 || tabControl1.SelectedTab == valuesTab) return;
+            object[] shownValues = { text1, patterns, resultsText1, resultsText2, chosenAlgorithm, editDistance, RKModulo, separator };
+            text1 = (string)asideValues[0];
+            patterns = (List<string>)asideValues[1];
+            resultsText1 = (int[])asideValues[2];
+            resultsText2 = (int[])asideValues[3];
+            chosenAlgorithm = (Algorithms)asideValues[4];
+            editDistance = (int)asideValues[5];
+            RKModulo = (int)asideValues[6];
+            separator = (string)asideValues[7];
+            asideValues = shownValues;
+            valuesTab = tabControl1.SelectedTab;
         }
         
 
@@ -134,7 +161,7 @@ namespace TextAnalyser
         private void createPatterns()
         {
             // Builds a fresh list of distinct words from text1 then text2, in first-seen order.
-            // Each word has length minLength..maxLength and is made of letters or digits.
+            // Each word has length minLength..maxLength, at least 1, and is made of letters or digits.
             patterns = new List<string>();
 
             string currentWord = "";
@@ -160,14 +187,14 @@ namespace TextAnalyser
                 {
                     // Words are added when a non-word char ends them. The maxLength test is not
                     // needed here because longer words were already cleared.
-                    if (currentWord.Length >= minLength && !patterns.Contains(currentWord)) patterns.Add(currentWord);
+                    if (currentWord.Length > 0 && currentWord.Length >= minLength && !patterns.Contains(currentWord)) patterns.Add(currentWord);
                     currentWord = "";
                 }
             }
 
             // The last word of text1 has no closing separator, so it is flushed here with the full
             // length check.
-            if (currentWord.Length >= minLength && currentWord.Length <= maxLength && !patterns.Contains(currentWord))
+            if (currentWord.Length > 0 && currentWord.Length >= minLength && currentWord.Length <= maxLength && !patterns.Contains(currentWord))
             {
                 patterns.Add(currentWord);
             }
@@ -188,12 +215,12 @@ namespace TextAnalyser
                 }
                 else
                 {
-                    if (currentWord.Length >= minLength && !patterns.Contains(currentWord)) patterns.Add(currentWord);
+                    if (currentWord.Length > 0 && currentWord.Length >= minLength && !patterns.Contains(currentWord)) patterns.Add(currentWord);
                     currentWord = "";
                 }
             }
 
-            if (currentWord.Length >= minLength && currentWord.Length <= maxLength && !patterns.Contains(currentWord))
+            if (currentWord.Length > 0 && currentWord.Length >= minLength && currentWord.Length <= maxLength && !patterns.Contains(currentWord))
             {
                 patterns.Add(currentWord);
                 currentWord = "";

@@ -229,6 +229,8 @@ namespace TextAnalyser.Tests
         {
             Assert.Equal("one 1 0, two 0 1", Analyse2("one ab", "cd two", "3", "5", "BFTab2"));
             Assert.Equal("bb 1 0, ccc 1 0", Analyse2("a bb ccc dddd", "abcdef", "2", "3", "BFTab2"));
+            Assert.Equal("dom 2 0, i 2 1, kot 2 1, ma 2 1, a 3 1, pies 1 1, budę 1 0",
+                Analyse2("Dom i kot. Kot ma dom, a pies ma budę.\n", "  pies; kot!! ma", "0", "4", "BFTab2"));
         }
 
         [Theory]
@@ -248,6 +250,35 @@ namespace TextAnalyser.Tests
             string path = Path.Combine(folder, "tab2.txt");
             ClickAndAnswer("saveButtonTab2", path);
             Assert.Equal("one 1 0\r\ntwo 1 2\r\n", System.IO.File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void EachTabAnalysesAndSavesItsOwnValues()
+        {
+            TabControl tabs = Find<TabControl>("tabControl1");
+            Type("editDistTab1", "0");
+            Assert.Equal("at 0, the 2", Analyse1("the,cat,and,the,hat", "the,at", "BFATab1", ","));
+            tabs.SelectedIndex = 1;
+            ClickAndAnswer("loadText2Tab2", File("text2.txt", "the dog"));
+            Assert.False(Find<Button>("analyseButtonTab2").Enabled);
+            ClickAndAnswer("loadText1Tab2", File("text1.txt", "a cat sat"));
+            Type("minLenTab2", "1");
+            Click("analyseButtonTab2");
+            Assert.Equal("a 3 0, cat 1 0, sat 1 0, the 0 1, dog 0 1", Results("wordsTextBoxTab2", "occurences1TextBoxTab2", "occurences2TextBoxTab2"));
+            Find<RadioButton>("BFATab2").Checked = true;
+            Click("analyseButtonTab2");
+            tabs.SelectedIndex = 2;
+            tabs.SelectedIndex = 0;
+            Click("analyseButtonTab1");
+            Assert.Equal("at 0, the 2", Results("patternsTextBoxTab1", "occurencesTextBoxTab1"));
+            string path = Path.Combine(folder, "tab1.txt");
+            ClickAndAnswer("saveButtonTab1", path);
+            Assert.Equal("at 0\r\nthe 2\r\n", System.IO.File.ReadAllText(path));
+            tabs.SelectedIndex = 1;
+            Click("analyseButtonTab2");
+            path = Path.Combine(folder, "tab2.txt");
+            ClickAndAnswer("saveButtonTab2", path);
+            Assert.Equal("a 3 2\r\ncat 3 2\r\nsat 3 2\r\nthe 3 2\r\ndog 3 2\r\n", System.IO.File.ReadAllText(path));
         }
 
         [Fact]
