@@ -265,9 +265,11 @@ namespace TextAnalyser
 
                     sr.Write(resString);
                     sr.Close();
+                    saveButtonTab1.Text = "Saved!";
+                    return;
                 }
                 
-            saveButtonTab1.Text = "Saved!";
+            saveButtonTab1.Text = "Save to file";
 		}
 		
 		void SaveButtonTab2Click(object sender, EventArgs e)
@@ -290,9 +292,11 @@ namespace TextAnalyser
 
                     sr.Write(resString);
                     sr.Close();
+                    saveButtonTab2.Text = "Saved!";
+                    return;
                 }
                 
-            saveButtonTab2.Text = "Saved!";
+            saveButtonTab2.Text = "Save results to file";
 		}
 		
 		void TextTab1TextChanged(object sender, EventArgs e)
@@ -354,12 +358,13 @@ namespace TextAnalyser
         {
             try
             {
-                // Non-numeric input is ignored and the previous value kept. A negative or zero
-                // value is stored and then rejected by checkCanAnalyse1.
+                // Non-numeric or out-of-range input is ignored and the previous value kept. A
+                // negative or zero value is stored and then rejected by checkCanAnalyse1.
                 RKModulo = int.Parse(RKModuloTab1.Text);
                 checkCanAnalyse1();
             }
             catch (FormatException) { }
+            catch (OverflowException) { }
         }
 
         void RKModuloTab2TextChanged(object sender, EventArgs e)
@@ -370,6 +375,7 @@ namespace TextAnalyser
                 checkCanAnalyse2();
             }
             catch (FormatException) { }
+            catch (OverflowException) { }
         }
 
 		void EditDistTab1TextChanged(object sender, EventArgs e)
@@ -380,6 +386,7 @@ namespace TextAnalyser
                 checkCanAnalyse1();
             }
 		    catch (FormatException) { }
+		    catch (OverflowException) { }
 		}
 		
 		void EditDistTab2TextChanged(object sender, EventArgs e)
@@ -390,6 +397,7 @@ namespace TextAnalyser
                 checkCanAnalyse2();
             }
 		    catch (FormatException) { }
+		    catch (OverflowException) { }
 		}
 		
 		void LoadText1Tab1Click(object sender, EventArgs e)
@@ -400,15 +408,16 @@ namespace TextAnalyser
                 {
                     sr = new StreamReader(openFileDialog1.FileName);
                     string all = sr.ReadToEnd();
+                    sr.Close();
                     text1 = all.ToLower();
                     textTab1.Text = all;
                     labelText1Tab1.Text = openFileDialog1.FileName;
                     checkCanAnalyse1();
                 }
-                catch (System.Security.SecurityException)
+                catch (System.Security.SecurityException ex)
                 {
-                    MessageBox.Show("Security error.\n\nError message: {ex.Message}\n\n" +
-                    "Details:\n\n{ex.StackTrace}");
+                    MessageBox.Show($"Security error.\n\nError message: {ex.Message}\n\n" +
+                    $"Details:\n\n{ex.StackTrace}");
                 }
 			}
 		}
@@ -421,14 +430,15 @@ namespace TextAnalyser
                 {
                     sr = new StreamReader(openFileDialog1.FileName);
                     string all = sr.ReadToEnd();
+                    sr.Close();
                     text1 = all.ToLower();
                     labelText1Tab2.Text = openFileDialog1.FileName;
                     checkCanAnalyse2();
                 }
-                catch (System.Security.SecurityException)
+                catch (System.Security.SecurityException ex)
                 {
-                    MessageBox.Show("Security error.\n\nError message: {ex.Message}\n\n" +
-                    "Details:\n\n{ex.StackTrace}");
+                    MessageBox.Show($"Security error.\n\nError message: {ex.Message}\n\n" +
+                    $"Details:\n\n{ex.StackTrace}");
                 }
             }
         }
@@ -441,14 +451,15 @@ namespace TextAnalyser
                 {
                     sr = new StreamReader(openFileDialog1.FileName);
                     string all = sr.ReadToEnd();
+                    sr.Close();
                     text2 = all.ToLower();
                     labelText2Tab2.Text = openFileDialog1.FileName;
                     checkCanAnalyse2();
                 }
-                catch (System.Security.SecurityException)
+                catch (System.Security.SecurityException ex)
                 {
-                    MessageBox.Show("Security error.\n\nError message: {ex.Message}\n\n" +
-                    "Details:\n\n{ex.StackTrace}");
+                    MessageBox.Show($"Security error.\n\nError message: {ex.Message}\n\n" +
+                    $"Details:\n\n{ex.StackTrace}");
                 }
             }
         }
@@ -461,6 +472,7 @@ namespace TextAnalyser
                 checkCanAnalyse2();
             }
             catch (FormatException) { }
+            catch (OverflowException) { }
         }
 
         void MaxLenTab2TextChanged(object sender, EventArgs e)
@@ -471,6 +483,7 @@ namespace TextAnalyser
                 checkCanAnalyse2();
             }
             catch (FormatException) { }
+            catch (OverflowException) { }
         }
 
         void SeparatorTab1TextChanged(object sender, EventArgs e)

@@ -49,7 +49,7 @@ namespace TextAnalyser.Tests
         }
 
         /// <summary>
-        /// Writes a new file each time: the form keeps the files that it loads open.
+        /// Writes a new file each time.
         /// </summary>
         private string File(string name, string text)
         {
