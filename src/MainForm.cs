@@ -1288,7 +1288,7 @@ namespace TextAnalyser
                 for (int i = 0; i < d; i++)
                     badchar[i] = -1;
                 for (int i = 0; i < pattern.Length; i++)
-                    badchar[(int)pattern[i]] = i;
+                    badchar[pattern[i]] = i;
                 return badchar;
             }
         }
