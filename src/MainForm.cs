@@ -943,20 +943,19 @@ namespace TextAnalyser
                     if (!alphabet.Contains(c)) alphabet = alphabet + c;
                 }
                 
-                string a = alphabet;
                 for (int p = 0; p < patterns.Count; p++)
                 {
                     string pattern = patterns[p];
                     foreach (char c in pattern)
                     {
-                        if (!a.Contains(c)) a = a + c;
+                        if (!alphabet.Contains(c)) alphabet = alphabet + c;
                     }
                     int m = patterns[p].Length;
                     int n = text.Length;
 
                     if (m < 1) continue;
 
-                    var delta = computeTransFunc(patterns[p], a);
+                    var delta = computeTransFunc(patterns[p], alphabet);
 
                     int k = 0;
                     for (int i = 0; i < n; ++i)
@@ -1224,9 +1223,8 @@ namespace TextAnalyser
             public int[] search()
             {
                 int[] results = new int[patterns.Count];
-                int k = patterns.Count;
 
-                buildMatchingMachine(patterns.ToArray(), k);
+                buildMatchingMachine(patterns.ToArray(), patterns.Count);
 
                 int currentState = 0;
 
