@@ -251,9 +251,9 @@ namespace TextAnalyser
             // The default name is the last loaded file's name after the final backslash, plus
             // "-analysis".
             save.FileName = openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf('\\')+1) + "-analysis";
-            StreamWriter sr;
+            StreamWriter sw;
             if (save.ShowDialog() == DialogResult.OK)
-                if((sr = new StreamWriter(save.OpenFile())) != null)
+                if((sw = new StreamWriter(save.OpenFile())) != null)
                 {
                     string resString = "";
                     for (int i=0; i<patterns.Count; ++i)
@@ -263,8 +263,8 @@ namespace TextAnalyser
                         resString += patterns[i] + " " + (resultsText1 != null && i < resultsText1.Length ? resultsText1[i].ToString() : "") + "\r\n";
                     }
 
-                    sr.Write(resString);
-                    sr.Close();
+                    sw.Write(resString);
+                    sw.Close();
                     saveButtonTab1.Text = "Saved!";
                     return;
                 }
@@ -279,9 +279,9 @@ namespace TextAnalyser
             save.Filter = "txt files (*.txt)|*.txt";
             save.Title = "Save analysis";
             save.FileName = openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf('\\')+1) + "-analysis";
-            StreamWriter sr;
+            StreamWriter sw;
             if (save.ShowDialog() == DialogResult.OK)
-                if((sr = new StreamWriter(save.OpenFile())) != null)
+                if((sw = new StreamWriter(save.OpenFile())) != null)
                 {
                     string resString = "";
                     for (int i=0; i<patterns.Count; ++i)
@@ -290,8 +290,8 @@ namespace TextAnalyser
                             + " " + (resultsText2 != null && i < resultsText2.Length ? resultsText2[i].ToString() : "") + "\r\n";
                     }
 
-                    sr.Write(resString);
-                    sr.Close();
+                    sw.Write(resString);
+                    sw.Close();
                     saveButtonTab2.Text = "Saved!";
                     return;
                 }
